@@ -1,0 +1,62 @@
+using UnityEngine;
+
+public class StatsManager : MonoBehaviour {
+
+	// UI Label contenant le nom du perso
+	internal UILabel age;
+	internal UIInput name;
+	internal UILabel level;
+	float ageNow;
+	float levelBefore;
+	float levelAfter;
+	float levelNow;
+	float result;
+
+
+	void Start () 
+	{
+		// trouve les UI Labels par leur nom
+		age = GameObject.Find("Character - Age").GetComponent<UILabel>();
+		name = GameObject.Find("Control - Name Input Field").GetComponent<UIInput>();
+		level = GameObject.Find("Character - Level").GetComponent<UILabel>();
+		// Le nom s'affiche à chaque chargement du jeu
+		name.value = PlayerPrefs.GetString("Name");
+
+		ageNow = PlayerPrefs.GetInt("Age");
+		levelNow = PlayerPrefs.GetInt("Level");
+		// The level needed to reach age a is 2a²+5; for age 3 the range runs from 13 (age 2) to
+		// 23, and level 18 gives a progress of 0.5.
+		levelBefore = ((ageNow-1)*(ageNow-1))*2+5;
+		levelAfter = (ageNow*ageNow)*2+5;
+		// For age 1 the range starts at 0, so the first bar runs from 0 to 7.
+		if (ageNow == 1)
+		{
+			levelBefore = 0f;
+		}
+
+		// With age 0, a missing key, the range is 5 to 7, so the result can go below 0 and the
+		// slider shows it as empty.
+		result = ((levelNow-levelBefore)/(levelAfter-levelBefore))*1f;
+
+
+		if (GameObject.Find("Menu - StatsProgress") != null)
+		{
+			UISlider progress = GameObject.Find("Menu - StatsProgress").GetComponent<UISlider>();
+			progress.value = result;
+		}
+		
+	}
+	
+	void Update () 
+	{
+		age.text = PlayerPrefs.GetInt("Age").ToString();
+		level.text = PlayerPrefs.GetInt("Level").ToString();
+		
+	}
+	
+	// Méthode qui enregistre le struff dès que l'utilisateur change le nom
+	public void OnChange()
+	{
+		PlayerPrefs.SetString("Name", name.value.ToString());
+	}
+}
