@@ -1022,7 +1022,7 @@ public class DecoRoom : MonoBehaviour
 		if (PlayerPrefs.GetInt("Carpet")==6){PlayerPrefs.SetInt ("Carpet",0);}
 		
 		// Colour buttons are offered only for carpet indices 1 and 2, the two with colour sprites.
-		if (PlayerPrefs.GetInt("Carpet") != 0 && PlayerPrefs.GetInt("Carpet") != 3 && PlayerPrefs.GetInt("Carpet") != 4)
+		if (PlayerPrefs.GetInt("Carpet") != 0 && PlayerPrefs.GetInt("Carpet") != 3 && PlayerPrefs.GetInt("Carpet") != 4 && PlayerPrefs.GetInt("Carpet") != 5)
 		{
 			anim.enabled = true;
 			anim.SetInteger("ColorButton",1);
@@ -2030,13 +2030,10 @@ public class DecoRoom : MonoBehaviour
 		InitLeft ();
 		InitRight ();
 		InitLight ();
-		// The repeat-press test compares against 4, the same value the light button stores.
-		// Pressing light then window, or window then light, therefore advances the index instead
-		// of just switching category.
-		if (buttonOrder == 4){
+		if (buttonOrder == 7){
 			PlayerPrefs.SetInt ("Window",Mathf.Clamp(PlayerPrefs.GetInt("Window")+1,0,7));
 		}	
-		buttonOrder=4;
+		buttonOrder=7;
 		if (PlayerPrefs.GetInt("Window")==7){PlayerPrefs.SetInt ("Window",0);}
 		// Windows have no colour variants, so the colour buttons are always withdrawn here.
 		anim.SetInteger("ColorButton",0);
