@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 //Barre de progression des besoins du main (d'où il faut lier l'id correspondant dans "PlayerPrefs" avec les clés)
 public class BesoinsProgress : MonoBehaviour
