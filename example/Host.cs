@@ -109,10 +109,12 @@ public static class Host
                 UIInput input => new[] { "input \"" + input.value + "\"" },
                 SkinnedMeshRenderer mesh when mesh.enabled => new[] { "shown" }.Concat(mesh.weights.Where(w => w.Value != 0).Select(w => "blend" + w.Key + " " + Number(w.Value))),
                 Renderer renderer when renderer.enabled => new[] { "shown" },
-                Animator animator => animator.integers.Where(i => i.Value != 0).Select(i => i.Key + "=" + i.Value),
+                Animator animator => (animator.enabled ? new[] { "animating" } : new string[0]).Concat(animator.integers.Where(i => i.Value != 0).Select(i => i.Key + "=" + i.Value)),
                 AudioSource source when source.playing => new[] { "playing " + (source.clip?.name ?? "sound") },
                 Camera camera => new[] { "view " + Number(2 / camera.projectionMatrix.m00) + "x" + Number(2 / camera.projectionMatrix.m11) },
-                Transform transform when transform.localScale.x != 1 => new[] { "scale " + Number(transform.localScale.x) },
+                Transform transform => (transform.localScale.x != 1 ? new[] { "scale " + Number(transform.localScale.x) } : new string[0])
+                    .Concat(transform.localPosition.ToString() != "(0, 0, 0)" ? new[] { "at " + transform.localPosition } : new string[0])
+                    .Concat(transform.localEulerAngles.z != 0 ? new[] { "angle " + Number(transform.localEulerAngles.z) } : new string[0]),
                 _ => new string[0],
             }).ToList();
             // A menu's children show as their path, even with nothing else on them (a panel, a button).

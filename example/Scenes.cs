@@ -52,7 +52,7 @@ public static class Scenes
         if (scene == "DecoAccueil" || scene == "DecoRoom" || scene == "Clothes")
         {
             Add("StuffColor", typeof(Animator));
-            Add("Price", typeof(UILabel));
+            Add("Price", typeof(UILabel)).GetComponent<UILabel>().text = "0";
             Add("Sprite - Valid", typeof(UI2DSprite));
             Add("Button - Valid");
             Add("PersonalisationButton", typeof(PersonalisationButton));
@@ -185,6 +185,7 @@ public static class Scenes
         foreach (var type in components)
         {
             var component = go.AddComponent(type);
+            if (component is UI2DSprite sprite) sprite.sprite2D = new Sprite { name = name };
             // What the inspector holds: a blank placeholder for each art and sound field of a script.
             if (type.Assembly != typeof(Loader).Assembly) continue;
             foreach (var field in type.GetFields().Where(f => f.GetValue(component) == null))
