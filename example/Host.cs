@@ -117,9 +117,11 @@ public static class Host
                     .Concat(transform.localEulerAngles.z != 0 ? new[] { "angle " + Number(transform.localEulerAngles.z) } : new string[0]),
                 _ => new string[0],
             }).ToList();
-            // A menu's children show as their path, even with nothing else on them (a panel, a button).
+            // A menu's children show as their path, even with nothing else on them (a panel, a button);
+            // a renderer or a 2D sprite shows only while it is enabled.
             var parent = o.transform.parent;
-            if (parent != null && (shown.Count > 0 || o.transform.children.Count == 0)) screen.Append(parent.gameObject.name + "/" + o.name + (shown.Count > 0 ? ": " : "\n"));
+            bool plain = o.transform.children.Count == 0 && !o.components.Any(c => c is Renderer || c is UI2DSprite);
+            if (parent != null && (shown.Count > 0 || plain)) screen.Append(parent.gameObject.name + "/" + o.name + (shown.Count > 0 ? ": " : "\n"));
             else if (shown.Count > 0) screen.Append(o.name + ": ");
             if (shown.Count > 0) screen.Append(string.Join(", ", shown) + "\n");
         }
