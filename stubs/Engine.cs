@@ -167,7 +167,7 @@ namespace UnityEngine
             Time.deltaTime = seconds * Time.timeScale;
             RunStarts();
             foreach (var script in Scripts)
-                if (script.enabled && script.started && !script.dying) Send(script, "Update");
+                if (script.enabled && script.started) Send(script, "Update");
             foreach (var timer in timers.ToList())
             {
                 if (timer.target.gone) { timers.Remove(timer); continue; }
@@ -276,7 +276,7 @@ namespace UnityEngine
         {
             foreach (var script in Scripts)
             {
-                if (!script.awoken || script.started || !script.enabled || script.dying) continue;
+                if (!script.awoken || script.started || !script.enabled) continue;
                 script.started = true;
                 Send(script, "Start");
             }
