@@ -85,8 +85,7 @@ public static class Host
     }
 
     /// <summary>The first live component of that type on an object active in the hierarchy.</summary>
-    static Component Script(Type type) => Player.Live.Where(o => o.activeInHierarchy)
-        .SelectMany(o => o.components).FirstOrDefault(c => type.IsInstanceOfType(c) && !c.gone)
+    static Component Script(Type type) => Player.Scripts.FirstOrDefault(type.IsInstanceOfType)
         ?? throw new ArgumentException("No active " + type.Name + " in scene " + Application.loadedLevelName);
 
     static GameObject Object(string name) => GameObject.Find(name) ?? throw new ArgumentException("No active object " + name);

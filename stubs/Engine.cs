@@ -129,7 +129,7 @@ namespace UnityEngine
         static bool loading, quitAsked;
 
         internal static IEnumerable<GameObject> Live => objects.Where(o => !o.gone).ToList();
-        static IEnumerable<MonoBehaviour> Scripts => Live.Where(o => o.activeInHierarchy)
+        internal static IEnumerable<MonoBehaviour> Scripts => Live.Where(o => o.activeInHierarchy)
             .SelectMany(o => o.components.OfType<MonoBehaviour>()).Where(c => !c.gone && !c.dying).ToList();
 
         internal sealed class Timer
