@@ -24,18 +24,18 @@ public class StatsManager : MonoBehaviour {
 
 		ageNow = PlayerPrefs.GetInt("Age");
 		levelNow = PlayerPrefs.GetInt("Level");
-		// The level needed to reach age a is 2a²+5; for age 3 the range runs from 13 (age 2) to
-		// 23, and level 18 gives a progress of 0.5.
-		levelBefore = ((ageNow-1)*(ageNow-1))*2+5;
-		levelAfter = (ageNow*ageNow)*2+5;
-		// For age 1 the range starts at 0, so the first bar runs from 0 to 7.
+		// The car turns a+1 at level 2a²+15 (LevelManager); for age 3 the range runs from 23 (age 2)
+		// to 33, and level 28 gives a progress of 0.5.
+		levelBefore = ((ageNow-1)*(ageNow-1))*2+15;
+		levelAfter = (ageNow*ageNow)*2+15;
+		// For age 1 the range starts at 0, so the first bar runs from 0 to 17.
 		if (ageNow == 1)
 		{
 			levelBefore = 0f;
 		}
 
-		// With age 0, a missing key, the range is 5 to 7, so the result can go below 0 and the
-		// slider shows it as empty.
+		// With age 0, a missing key, the range runs backwards from 17 to 15, so the result leaves
+		// 0..1 and the slider clamps it.
 		result = ((levelNow-levelBefore)/(levelAfter-levelBefore))*1f;
 
 

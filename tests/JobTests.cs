@@ -260,7 +260,14 @@ public class JobTests : Play
         Assert.Contains("Character - Level: \"2\"", screen);
         Do("set UIInput.value Bolide\ntap StatsManager.OnChange");
         Assert.Equal("Bolide", PlayerPrefs.GetString("Name"));
-        Assert.Contains("input \"Bolide\"", Do("tap Loader.Accueil\nframes 1\nshow"));
+        PlayerPrefs.SetInt("Level", 3);
+        screen = Do("tap Loader.Accueil\nframes 1\nshow");
+        Assert.Contains("input \"Bolide\"", screen);
+        Assert.Contains("Menu - StatsProgress: slider 0.176\n", screen);
+        PlayerPrefs.SetInt("Level", 17);
+        screen = Do("frames 1\ntap Loader.Accueil\nframes 1\nshow");
+        Assert.Contains("Character - Age: \"2\"", screen);
+        Assert.Contains("Menu - StatsProgress: slider 0\n", screen);
     }
 
     [Fact]

@@ -149,7 +149,7 @@ public class RuleTests : Play
     }
 
     [Fact]
-    public void LevelRisesOnceUntilTheRoomAndAgeFollowsTheLevel()
+    public void LevelRisesOnceUntilTheRoom()
     {
         PlayerPrefs.SetFloat("BarJoy", 1);
         PlayerPrefs.SetFloat("BarSleep", 1);
@@ -157,12 +157,6 @@ public class RuleTests : Play
         Assert.Equal(2, Int("Level"));
         Do("tap Loader.Room\nframes 3");
         Assert.Equal(3, Int("Level"));
-        PlayerPrefs.SetInt("Level", 17);
-        Do("frames 1");
-        Assert.Equal(2, Int("Age"));
-        var screen = Do("tap Loader.Accueil\nframes 1\nshow");
-        Assert.Contains("Character - Age: \"2\"", screen);
-        Assert.Contains("Menu - StatsProgress: slider 1", screen);
     }
 
     [Fact]
