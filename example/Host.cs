@@ -56,8 +56,12 @@ public static class Host
                 var names = rest.Split(' ', 2);
                 var inside = Object(names[0]);
                 var other = Object(names[1]);
-                if (words[0] == "exit") Player.Message(inside, "OnTriggerExit", other.GetComponent<Collider>());
-                else Player.Message(inside, "OnTriggerEnter2D", other.GetComponent<Collider2D>());
+                bool exit = words[0] == "exit";
+                Behaviour mine = exit ? inside.GetComponent<Collider>() : inside.GetComponent<Collider2D>();
+                Behaviour theirs = exit ? other.GetComponent<Collider>() : other.GetComponent<Collider2D>();
+                // As in Unity, no trigger message while either collider is disabled.
+                if (mine is { enabled: true } && theirs is { enabled: true })
+                    Player.Message(inside, exit ? "OnTriggerExit" : "OnTriggerEnter2D", theirs);
                 return "";
             case "pause":
                 Player.Pause(true);
