@@ -18,8 +18,20 @@ public static class GoogleMobileAd
         return new GoogleMobileAdBanner();
     }
 
-    public static void ShowInterstitialAd() => Console.WriteLine("[ad] interstitial shown");
-    public static void LoadInterstitialAd() => Console.WriteLine("[ad] interstitial loaded");
+    /// <summary>Whether an interstitial is loaded: only a loaded one is shown, once. A new game has none.</summary>
+    public static bool interstitialLoaded;
+
+    public static void ShowInterstitialAd()
+    {
+        Console.WriteLine(interstitialLoaded ? "[ad] interstitial shown" : "[ad] no interstitial loaded");
+        interstitialLoaded = false;
+    }
+
+    public static void LoadInterstitialAd()
+    {
+        interstitialLoaded = true;
+        Console.WriteLine("[ad] interstitial loaded");
+    }
 }
 
 namespace UnityEngine.Advertisements

@@ -332,12 +332,13 @@ public class JobTests : Play
             Assert.Contains("Menu - Video/Panel - Rewarded", screen);
             Assert.DoesNotContain("NotRewarded", screen);
             Assert.Equal(750, Int("Coins"));
-            Do("tap Loader.Kitchen");
+            PlayerPrefs.SetInt("Ad", 9);
+            Do("tap Loader.Kitchen\nframes 1\ntap Loader.Accueil");
         }
         finally { Console.SetOut(console); }
         Assert.Contains("[ad] banner SMART_BANNER at LowerCenter", output.ToString());
         Assert.Contains("[ad] video rewardedVideoZone: Finished", output.ToString());
-        Assert.Contains("[ad] interstitial shown", output.ToString());
+        Assert.Contains("[ad] no interstitial loaded\n[ad] interstitial loaded\n[ad] interstitial shown", output.ToString());
     }
 
     [Fact]

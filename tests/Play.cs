@@ -21,6 +21,7 @@ public abstract class Play : IDisposable
         Environment.SetEnvironmentVariable("PLAYERPREFS", prefs);
         PlayerPrefs.Load();
         UnityEngine.Advertisements.Advertisement.result = UnityEngine.Advertisements.ShowResult.Finished;
+        GoogleMobileAd.interstitialLoaded = false;
         Host.Start();
     }
 
