@@ -2074,8 +2074,9 @@ public class Clothes : MonoBehaviour {
 
 	/// <summary>
 	/// Applies the equipped shape and rewrites the "Shape" index to match it. That discards the
-	/// browsing position. shapeOrder keeps the value read before the rewrite. If several shapes
-	/// were marked 2, the highest-numbered one wins, because later checks overwrite earlier ones.
+	/// browsing position. shapeOrder is read after the rewrite, so Unlock marks the equipped shape,
+	/// not the one last browsed. If several shapes were marked 2, the highest-numbered one wins,
+	/// because later checks overwrite earlier ones.
 	/// It also leaves both blend shapes set.
 	/// </summary>
 	private void InitShape ()
@@ -2088,7 +2089,6 @@ public class Clothes : MonoBehaviour {
 		shapeWindow .SetBlendShapeWeight(2,0);
 		shapeCar.SetBlendShapeWeight(3,0);
 		shapeWindow .SetBlendShapeWeight(3,0);
-		shapeOrder = PlayerPrefs.GetInt("Shape");
 		if(PlayerPrefs.GetInt("Shape01") == 2)
 		{
 			PlayerPrefs.SetInt("Shape", 0);
@@ -2117,6 +2117,7 @@ public class Clothes : MonoBehaviour {
 			shapeWindow .SetBlendShapeWeight(3,100);
 			PlayerPrefs.SetInt("Shape", 4);
 		}
+		shapeOrder = PlayerPrefs.GetInt("Shape");
 	}
 
 	/// <summary>
@@ -2311,7 +2312,6 @@ public class Clothes : MonoBehaviour {
 	/// </summary>
 	private void InitEyes ()
 	{
-		eyesOrder = PlayerPrefs.GetInt("Eyes");
 		if(PlayerPrefs.GetInt("Eyes01") == 2)
 		{
 			eyes.mainTexture= eyes01;
@@ -2342,6 +2342,7 @@ public class Clothes : MonoBehaviour {
 			eyes.mainTexture= eyes06;
 			PlayerPrefs.SetInt("Eyes", 5);
 		}
+		eyesOrder = PlayerPrefs.GetInt("Eyes");
 	}
 
 	/// <summary>
@@ -2516,7 +2517,6 @@ public class Clothes : MonoBehaviour {
 		wheel03.enabled = false;
 		wheel04.enabled = false;
 		wheel05.enabled = false;
-		wheelOrder = PlayerPrefs.GetInt("Wheel");
 		if(PlayerPrefs.GetInt("Wheel01") == 2)
 		{
 			wheel01.enabled = true;
@@ -2542,6 +2542,7 @@ public class Clothes : MonoBehaviour {
 			wheel05.enabled = true;
 			PlayerPrefs.SetInt("Wheel", 4);
 		}
+		wheelOrder = PlayerPrefs.GetInt("Wheel");
 	}
 
 	/// <summary>
@@ -2740,7 +2741,6 @@ public class Clothes : MonoBehaviour {
 		retro04.enabled = false;
 		retro05.enabled = false;
 		retro06.enabled = false;
-		retroOrder = PlayerPrefs.GetInt("Retro");
 		if(PlayerPrefs.GetInt("Retro01") == 2)
 		{
 			retro01.enabled = true;
@@ -2771,6 +2771,7 @@ public class Clothes : MonoBehaviour {
 			retro06.enabled = true;
 			PlayerPrefs.SetInt("Retro", 5);
 		}
+		retroOrder = PlayerPrefs.GetInt("Retro");
 	}
 
 	/// <summary>
@@ -2975,7 +2976,6 @@ public class Clothes : MonoBehaviour {
 		deco04.enabled = false;
 		deco05.enabled = false;
 		deco06.enabled = false;
-		decoOrder = PlayerPrefs.GetInt("Deco");
 		if(PlayerPrefs.GetInt("Deco01") == 2)
 		{
 			deco01.enabled = true;
@@ -3011,6 +3011,7 @@ public class Clothes : MonoBehaviour {
 			deco01.enabled = true;
 			PlayerPrefs.SetInt("Deco", 5);
 		}
+		decoOrder = PlayerPrefs.GetInt("Deco");
 	}
 
 	/// <summary>
@@ -3325,7 +3326,6 @@ public class Clothes : MonoBehaviour {
 	/// </summary>
 	private void InitStickers ()
 	{
-		stickersOrder = PlayerPrefs.GetInt("Stickers");
 		if(PlayerPrefs.GetInt("Stickers01") == 2)
 		{
 			stickers.mainTexture= stickers01;
@@ -3386,6 +3386,7 @@ public class Clothes : MonoBehaviour {
 			stickers.mainTexture= stickers12;
 			PlayerPrefs.SetInt("Stickers", 11);
 		}
+		stickersOrder = PlayerPrefs.GetInt("Stickers");
 	}
 
 	/// <summary>
@@ -3587,7 +3588,6 @@ public class Clothes : MonoBehaviour {
 	/// </summary>
 	private void InitColor ()
 	{
-		colorOrder = PlayerPrefs.GetInt("Color");
 		if(PlayerPrefs.GetInt("Color01") == 2)
 		{
 			color.mainTexture= color01;
@@ -3623,6 +3623,7 @@ public class Clothes : MonoBehaviour {
 			color.mainTexture= color07;
 			PlayerPrefs.SetInt("Color", 6);
 		}
+		colorOrder = PlayerPrefs.GetInt("Color");
 	}
 	
 	/// <summary>
@@ -3794,7 +3795,6 @@ public class Clothes : MonoBehaviour {
 		light03.enabled = false;
 		light04.enabled = false;
 		light05.enabled = false;
-		lightOrder = PlayerPrefs.GetInt("Light");
 		if(PlayerPrefs.GetInt("Light01") == 2)
 		{
 			light01.enabled = true;
@@ -3820,6 +3820,7 @@ public class Clothes : MonoBehaviour {
 			light05.enabled = true;
 			PlayerPrefs.SetInt("Light", 4);
 		}
+		lightOrder = PlayerPrefs.GetInt("Light");
 	}
 
 	/// <summary>
@@ -4323,7 +4324,6 @@ public class Clothes : MonoBehaviour {
 		access04.enabled = false;
 		access05.enabled = false;
 		access06.enabled = false;
-		accessOrder = PlayerPrefs.GetInt("Access");
 		if(PlayerPrefs.GetInt("Access01") == 2)
 		{
 			PlayerPrefs.SetInt("Access", 0);
@@ -4428,6 +4428,7 @@ public class Clothes : MonoBehaviour {
 			access01.enabled = true;
 			PlayerPrefs.SetInt("Access", 17);
 		}
+		accessOrder = PlayerPrefs.GetInt("Access");
 	}
 
 	/// <summary>
@@ -4803,7 +4804,6 @@ public class Clothes : MonoBehaviour {
 		bas04.enabled = false;
 		bas05.enabled = false;
 		bas06.enabled = false;
-		basOrder = PlayerPrefs.GetInt("Bas");
 		if(PlayerPrefs.GetInt("Bas01") == 2)
 		{
 			bas01.enabled = true;
@@ -4882,6 +4882,7 @@ public class Clothes : MonoBehaviour {
 			bas03.enabled = true;
 			PlayerPrefs.SetInt("Bas", 12);
 		}
+		basOrder = PlayerPrefs.GetInt("Bas");
 	}
 	
 	/// <summary>
@@ -5230,7 +5231,6 @@ public class Clothes : MonoBehaviour {
 		ailes03.enabled = false;
 		ailes04.enabled = false;
 		ailes05.enabled = false;
-		ailesOrder = PlayerPrefs.GetInt("Ailes");
 		if(PlayerPrefs.GetInt("Ailes01") == 2)
 		{
 			PlayerPrefs.SetInt("Ailes", 0);
@@ -5298,5 +5298,6 @@ public class Clothes : MonoBehaviour {
 			ailes05.enabled = true;
 			PlayerPrefs.SetInt("Ailes", 11);
 		}
+		ailesOrder = PlayerPrefs.GetInt("Ailes");
 	}
 }

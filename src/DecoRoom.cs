@@ -1131,7 +1131,6 @@ public class DecoRoom : MonoBehaviour
 	
 	//Initialize the Carpet (Depend of the last Carpet select)
 	private void InitCarpet(){
-		carpetOrder = PlayerPrefs.GetInt("Carpet");
 		// The checks run in index order, so if several keys hold 2 the highest index wins. If none
 		// does, the sprite and "Carpet" stay as they were.
 		if (PlayerPrefs.GetInt("Carpet01")==2){carpet.sprite2D = carpet01; PlayerPrefs.SetInt ("Carpet",0);}
@@ -1140,6 +1139,7 @@ public class DecoRoom : MonoBehaviour
 		if (PlayerPrefs.GetInt("Carpet04")==2){carpet.sprite2D = carpet04 ; PlayerPrefs.SetInt("Carpet",3);}
 		if (PlayerPrefs.GetInt("Carpet05")==2){carpet.sprite2D = carpet05 ; PlayerPrefs.SetInt("Carpet",4);}
 		if (PlayerPrefs.GetInt("Carpet06")==2){carpet.sprite2D = carpet06 ; PlayerPrefs.SetInt("Carpet",5);}
+		carpetOrder = PlayerPrefs.GetInt("Carpet");
 	}
 	
 	/// <summary>
@@ -1283,12 +1283,12 @@ public class DecoRoom : MonoBehaviour
 	
 	//Initialize the Left (Depend of the last Left select)
 	private void InitLeft(){
-		leftOrder = PlayerPrefs.GetInt("Left");
 		if (PlayerPrefs.GetInt("Left01")==2){ InitLeft01Color(); PlayerPrefs.SetInt ("Left",0);}
 		if (PlayerPrefs.GetInt("Left02")==2){left.sprite2D = left02; PlayerPrefs.SetInt("Left",1);}
 		if (PlayerPrefs.GetInt("Left03")==2){left.sprite2D = left03 ; PlayerPrefs.SetInt("Left",2);}
 		if (PlayerPrefs.GetInt("Left04")==2){left.sprite2D = left04 ; PlayerPrefs.SetInt("Left",3);}
 		if (PlayerPrefs.GetInt("Left05")==2){InitLeft05Color(); PlayerPrefs.SetInt("Left",4);}
+		leftOrder = PlayerPrefs.GetInt("Left");
 	}
 	
 	
@@ -1442,13 +1442,13 @@ public class DecoRoom : MonoBehaviour
 	
 	//Initialize the Light (Depend of the last Light select)
 	private void InitLight(){
-		lightOrder = PlayerPrefs.GetInt("Light");
 		if (PlayerPrefs.GetInt("Light01")==2){light.sprite2D = light01 ; PlayerPrefs.SetInt ("Light",0);}
 		if (PlayerPrefs.GetInt("Light02")==2){InitLight02Color() ; PlayerPrefs.SetInt ("Light",1);}
 		if (PlayerPrefs.GetInt("Light03")==2){InitLight03Color(); PlayerPrefs.SetInt("Light",2);}
 		if (PlayerPrefs.GetInt("Light04")==2){light.sprite2D = light04 ; PlayerPrefs.SetInt("Light",3);}
 		if (PlayerPrefs.GetInt("Light05")==2){light.sprite2D = light05 ;PlayerPrefs.SetInt("Light",4);}
 		if (PlayerPrefs.GetInt("Light06")==2){light.sprite2D = light06; PlayerPrefs.SetInt("Light",5);}
+		lightOrder = PlayerPrefs.GetInt("Light");
 	}
 	
 	private void InitLight02Color(){
@@ -1600,13 +1600,13 @@ public class DecoRoom : MonoBehaviour
 	
 	//Initialize the Wall (Depend of the last Wall select)
 	private void InitWall(){
-		wallOrder = PlayerPrefs.GetInt("Wall");
 		if (PlayerPrefs.GetInt("Wall01")==2){InitWall01Color(); PlayerPrefs.SetInt ("Wall",0);}
 		if (PlayerPrefs.GetInt("Wall02")==2){InitWall02Color(); PlayerPrefs.SetInt ("Wall",1);}
 		if (PlayerPrefs.GetInt("Wall03")==2){InitWall03Color(); PlayerPrefs.SetInt ("Wall",2);}
 		if (PlayerPrefs.GetInt("Wall04")==2){wall.sprite2D = wall04; PlayerPrefs.SetInt("Wall",3);}
 		if (PlayerPrefs.GetInt("Wall05")==2){wall.sprite2D = wall05; PlayerPrefs.SetInt("Wall",4);}
 		if (PlayerPrefs.GetInt("Wall06")==2){wall.sprite2D = wall06; PlayerPrefs.SetInt("Wall",5);}
+		wallOrder = PlayerPrefs.GetInt("Wall");
 	}
 	private void InitWall01Color(){
 		switch (PlayerPrefs.GetInt("WallColor")) { 
@@ -1776,13 +1776,13 @@ public class DecoRoom : MonoBehaviour
 	
 	//Initialize the Right (Depend of the last Right select)
 	private void InitRight(){
-		rightOrder = PlayerPrefs.GetInt("Right");
 		if (PlayerPrefs.GetInt("Right01")==2){InitRight01Color(); PlayerPrefs.SetInt ("Right",0);}
 		if (PlayerPrefs.GetInt("Right02")==2){right.sprite2D = right02 ; PlayerPrefs.SetInt ("Right",1);}
 		if (PlayerPrefs.GetInt("Right03")==2){InitRight03Color(); PlayerPrefs.SetInt ("Right",2);}
 		if (PlayerPrefs.GetInt("Right04")==2){right.sprite2D = right04; PlayerPrefs.SetInt("Right",3);}
 		if (PlayerPrefs.GetInt("Right05")==2){InitRight05Color();PlayerPrefs.SetInt("Right",4);}
 		if (PlayerPrefs.GetInt("Right06")==2){right.sprite2D = right06 ;PlayerPrefs.SetInt("Right",5);}
+		rightOrder = PlayerPrefs.GetInt("Right");
 	}
 	
 	private void InitRight01Color(){
@@ -1954,13 +1954,13 @@ public class DecoRoom : MonoBehaviour
 	
 	//Initialize the Ground (Depend of the last Ground select)
 	private void InitGround(){
-		groundOrder = PlayerPrefs.GetInt("Ground");
 		if (PlayerPrefs.GetInt("Ground01")==2){InitGround01Color(); PlayerPrefs.SetInt ("Ground",0);}
 		if (PlayerPrefs.GetInt("Ground02")==2){InitGround02Color(); PlayerPrefs.SetInt ("Ground",1);}
 		if (PlayerPrefs.GetInt("Ground03")==2){InitGround03Color(); PlayerPrefs.SetInt ("Ground",2);}
 		if (PlayerPrefs.GetInt("Ground04")==2){ground.sprite2D = ground04; PlayerPrefs.SetInt("Ground",3);}
 		if (PlayerPrefs.GetInt("Ground05")==2){ground.sprite2D = ground05; PlayerPrefs.SetInt("Ground",4);}
 		if (PlayerPrefs.GetInt("Ground06")==2){ground.sprite2D = ground06; PlayerPrefs.SetInt("Ground",5);}
+		groundOrder = PlayerPrefs.GetInt("Ground");
 	}
 	
 	private void InitGround01Color(){
@@ -2127,7 +2127,6 @@ public class DecoRoom : MonoBehaviour
 	
 	//Initialize the Window (Depend of the last Window select)
 	private void InitWindow(){
-		windowOrder = PlayerPrefs.GetInt("Window");
 		if (PlayerPrefs.GetInt("Window01")==2){window.sprite2D = window01 ; PlayerPrefs.SetInt ("Window",0);}
 		if (PlayerPrefs.GetInt("Window02")==2){window.sprite2D = window02 ; PlayerPrefs.SetInt ("Window",1);}
 		if (PlayerPrefs.GetInt("Window03")==2){window.sprite2D = window03 ; PlayerPrefs.SetInt ("Window",2);}
@@ -2135,5 +2134,6 @@ public class DecoRoom : MonoBehaviour
 		if (PlayerPrefs.GetInt("Window05")==2){window.sprite2D = window05;PlayerPrefs.SetInt("Window",4);}
 		if (PlayerPrefs.GetInt("Window06")==2){window.sprite2D = window06; PlayerPrefs.SetInt("Window",5);}
 		if (PlayerPrefs.GetInt("Window07")==2){window.sprite2D = window07; PlayerPrefs.SetInt("Window",6);}
+		windowOrder = PlayerPrefs.GetInt("Window");
 	}
 }

@@ -158,6 +158,10 @@ public class JobTests : Play
         Assert.Equal(2, Int("Wheel02"));
         Assert.Equal(1, Int("Wheel01"));
         Assert.Equal(0, Int("WheelColor"));
+        Do("tap PersonalisationButton.ClothesWheel\ntap PersonalisationButton.ClothesWheelShow\n" +
+           "tap PersonalisationButton.ClothesRetro\ntap PersonalisationButton.ClothesRetroShow\ntap PersonalisationButton.ClothesUnlock");
+        Assert.Equal(0, Int("Wheel03"));
+        Assert.Equal(2, Int("Wheel02"));
     }
 
     [Fact]
@@ -186,6 +190,9 @@ public class JobTests : Play
         Do("tap PersonalisationButton.RoomUnlock");
         Assert.Equal(2, Int("Carpet02"));
         Assert.Equal(3, Int("CarpetColor"));
+        Do("tap PersonalisationButton.RoomCarpet\ntap PersonalisationButton.RoomCarpetShow\n" +
+           "tap PersonalisationButton.RoomWall\ntap PersonalisationButton.RoomWallShow\ntap PersonalisationButton.RoomUnlock");
+        Assert.Equal(0, Int("Carpet03"));
         Assert.Contains("Carpet: sprite carpet02Green", Do("tap Loader.Room\nframes 1\nshow"));
     }
 
