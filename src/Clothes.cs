@@ -489,25 +489,25 @@ public class Clothes : MonoBehaviour {
 		{
 			PlayerPrefs.SetInt("Color07", 1);
 		}
-		if(PlayerPrefs.GetInt("Light01") == 2)
+		if(PlayerPrefs.GetInt("CarLight01") == 2)
 		{
-			PlayerPrefs.SetInt("Light01", 1);
+			PlayerPrefs.SetInt("CarLight01", 1);
 		}
-		if(PlayerPrefs.GetInt("Light02") == 2)
+		if(PlayerPrefs.GetInt("CarLight02") == 2)
 		{
-			PlayerPrefs.SetInt("Light02", 1);
+			PlayerPrefs.SetInt("CarLight02", 1);
 		}
-		if(PlayerPrefs.GetInt("Light03") == 2)
+		if(PlayerPrefs.GetInt("CarLight03") == 2)
 		{
-			PlayerPrefs.SetInt("Light03", 1);
+			PlayerPrefs.SetInt("CarLight03", 1);
 		}
-		if(PlayerPrefs.GetInt("Light04") == 2)
+		if(PlayerPrefs.GetInt("CarLight04") == 2)
 		{
-			PlayerPrefs.SetInt("Light04", 1);
+			PlayerPrefs.SetInt("CarLight04", 1);
 		}
-		if(PlayerPrefs.GetInt("Light05") == 2)
+		if(PlayerPrefs.GetInt("CarLight05") == 2)
 		{
-			PlayerPrefs.SetInt("Light05", 1);
+			PlayerPrefs.SetInt("CarLight05", 1);
 		}
 		if(PlayerPrefs.GetInt("Access01") == 2)
 		{
@@ -778,31 +778,31 @@ public class Clothes : MonoBehaviour {
 		}
 		if(light.mainTexture == lightRed)
 		{
-			PlayerPrefs.SetInt("LightColor", 0);
+			PlayerPrefs.SetInt("CarLightColor", 0);
 		}
 		if(light.mainTexture == lightBlue)
 		{
-			PlayerPrefs.SetInt("LightColor", 1);
+			PlayerPrefs.SetInt("CarLightColor", 1);
 		}
 		if(light.mainTexture == lightPink)
 		{
-			PlayerPrefs.SetInt("LightColor", 2);
+			PlayerPrefs.SetInt("CarLightColor", 2);
 		}
 		if(light.mainTexture == lightGreen)
 		{
-			PlayerPrefs.SetInt("LightColor", 3);
+			PlayerPrefs.SetInt("CarLightColor", 3);
 		}
 		if(light.mainTexture == lightYellow)
 		{
-			PlayerPrefs.SetInt("LightColor", 4);
+			PlayerPrefs.SetInt("CarLightColor", 4);
 		}
 		if(light.mainTexture == lightBlack)
 		{
-			PlayerPrefs.SetInt("LightColor", 5);
+			PlayerPrefs.SetInt("CarLightColor", 5);
 		}
 		if(light.mainTexture == lightWhite)
 		{
-			PlayerPrefs.SetInt("LightColor", 6);
+			PlayerPrefs.SetInt("CarLightColor", 6);
 		}
 		if(access.mainTexture == accessRed)
 		{
@@ -975,7 +975,7 @@ public class Clothes : MonoBehaviour {
 			break;
 		}
 
-		switch(PlayerPrefs.GetInt("LightColor"))
+		switch(PlayerPrefs.GetInt("CarLightColor"))
 		{
 		case 0:
 			light.mainTexture =  lightRed;
@@ -1116,7 +1116,7 @@ public class Clothes : MonoBehaviour {
 		case 4:
 			if(buttonValid.localPosition.x < 0)
 			{
-				PlayerPrefs.SetInt("LightColor", 0);
+				PlayerPrefs.SetInt("CarLightColor", 0);
 			}
 			light.mainTexture = lightRed;
 			break;
@@ -1177,7 +1177,7 @@ public class Clothes : MonoBehaviour {
 		case 4:
 			if(buttonValid.localPosition.x < 0)
 			{
-				PlayerPrefs.SetInt("LightColor", 1);
+				PlayerPrefs.SetInt("CarLightColor", 1);
 			}
 			light.mainTexture = lightBlue;
 			break;
@@ -1238,7 +1238,7 @@ public class Clothes : MonoBehaviour {
 		case 4:
 			if(buttonValid.localPosition.x < 0)
 			{
-				PlayerPrefs.SetInt("LightColor", 2);
+				PlayerPrefs.SetInt("CarLightColor", 2);
 			}
 			light.mainTexture = lightPink;
 			break;
@@ -1298,7 +1298,7 @@ public class Clothes : MonoBehaviour {
 		case 4:
 			if(buttonValid.localPosition.x < 0)
 			{
-				PlayerPrefs.SetInt("LightColor", 3);
+				PlayerPrefs.SetInt("CarLightColor", 3);
 			}
 			light.mainTexture = lightGreen;
 			break;
@@ -1358,7 +1358,7 @@ public class Clothes : MonoBehaviour {
 		case 4:
 			if(buttonValid.localPosition.x < 0)
 			{
-				PlayerPrefs.SetInt("LightColor", 4);
+				PlayerPrefs.SetInt("CarLightColor", 4);
 			}
 			light.mainTexture = lightYellow;
 			break;
@@ -1418,7 +1418,7 @@ public class Clothes : MonoBehaviour {
 		case 4:	
 			if(buttonValid.localPosition.x < 0)
 			{
-				PlayerPrefs.SetInt("LightColor", 5);
+				PlayerPrefs.SetInt("CarLightColor", 5);
 			}
 			light.mainTexture = lightBlack;
 			break;
@@ -1478,7 +1478,7 @@ public class Clothes : MonoBehaviour {
 		case 4:
 			if(buttonValid.localPosition.x < 0)
 			{
-				PlayerPrefs.SetInt("LightColor", 6);
+				PlayerPrefs.SetInt("CarLightColor", 6);
 			}
 			light.mainTexture = lightWhite;
 			break;
@@ -1713,19 +1713,19 @@ public class Clothes : MonoBehaviour {
 			switch(lightOrder)
 			{
 			case 0:		
-				PlayerPrefs.SetInt("Light01", 2);
+				PlayerPrefs.SetInt("CarLight01", 2);
 				break;
 			case 1:		
-				PlayerPrefs.SetInt("Light02", 2);
+				PlayerPrefs.SetInt("CarLight02", 2);
 				break;
 			case 2:		
-				PlayerPrefs.SetInt("Light03", 2);
+				PlayerPrefs.SetInt("CarLight03", 2);
 				break;
 			case 3:	
-				PlayerPrefs.SetInt("Light04", 2);
+				PlayerPrefs.SetInt("CarLight04", 2);
 				break;
 			case 4:		
-				PlayerPrefs.SetInt("Light05", 2);
+				PlayerPrefs.SetInt("CarLight05", 2);
 				break;
 			}
 			switch(accessOrder)
@@ -3635,12 +3635,12 @@ public class Clothes : MonoBehaviour {
 		anim.SetInteger("ColorButton", 1);
 		if(buttonOrder == 4)
 		{
-		PlayerPrefs.SetInt ("Light", Mathf.Clamp(PlayerPrefs.GetInt("Light") + 1, 0, 5));
+		PlayerPrefs.SetInt ("CarLight", Mathf.Clamp(PlayerPrefs.GetInt("CarLight") + 1, 0, 5));
 		}
 		buttonOrder = 4;
-		if(PlayerPrefs.GetInt("Light") == 5)
+		if(PlayerPrefs.GetInt("CarLight") == 5)
 		{
-			PlayerPrefs.SetInt("Light", 0);
+			PlayerPrefs.SetInt("CarLight", 0);
 		}
 	}
 
@@ -3660,7 +3660,7 @@ public class Clothes : MonoBehaviour {
 		InitAiles();
 		InitAccess();
 		ResetColor();
-		lightOrder = PlayerPrefs.GetInt("Light");
+		lightOrder = PlayerPrefs.GetInt("CarLight");
 		light01.enabled = false;
 		light02.enabled = false;
 		light03.enabled = false;
@@ -3670,7 +3670,7 @@ public class Clothes : MonoBehaviour {
 		{	
 		case 0:
 			light01.enabled = true;
-			if(PlayerPrefs.GetInt("Light01") == 0)
+			if(PlayerPrefs.GetInt("CarLight01") == 0)
 			{
 				buttonValid.localPosition = new Vector3 (0, buttonValid.localPosition.y, buttonValid.localPosition.z);
 				button.sprite2D = nonValid;
@@ -3681,7 +3681,7 @@ public class Clothes : MonoBehaviour {
 				price.text = "0";
 				button.sprite2D = valid;
 			}
-			if(PlayerPrefs.GetInt("Light01") == 2)
+			if(PlayerPrefs.GetInt("CarLight01") == 2)
 			{
 				buttonValid.localPosition = new Vector3 (-2000, buttonValid.localPosition.y, buttonValid.localPosition.z);
 			}
@@ -3693,7 +3693,7 @@ public class Clothes : MonoBehaviour {
 		
 		case 1:
 			light02.enabled = true;
-			if(PlayerPrefs.GetInt("Light02") == 0)
+			if(PlayerPrefs.GetInt("CarLight02") == 0)
 			{
 				buttonValid.localPosition = new Vector3 (0, buttonValid.localPosition.y, buttonValid.localPosition.z);
 				button.sprite2D = nonValid;
@@ -3704,7 +3704,7 @@ public class Clothes : MonoBehaviour {
 				price.text = "0";
 				button.sprite2D = valid;
 			}
-			if(PlayerPrefs.GetInt("Light02") == 2)
+			if(PlayerPrefs.GetInt("CarLight02") == 2)
 			{
 				buttonValid.localPosition = new Vector3 (-2000, buttonValid.localPosition.y, buttonValid.localPosition.z);
 			}
@@ -3716,7 +3716,7 @@ public class Clothes : MonoBehaviour {
 		
 		case 2:
 			light03.enabled = true;
-			if(PlayerPrefs.GetInt("Light03") == 0)
+			if(PlayerPrefs.GetInt("CarLight03") == 0)
 			{
 				buttonValid.localPosition = new Vector3 (0, buttonValid.localPosition.y, buttonValid.localPosition.z);
 				button.sprite2D = nonValid;
@@ -3727,7 +3727,7 @@ public class Clothes : MonoBehaviour {
 				price.text = "0";
 				button.sprite2D = valid;
 			}
-			if(PlayerPrefs.GetInt("Light03") == 2)
+			if(PlayerPrefs.GetInt("CarLight03") == 2)
 			{
 				buttonValid.localPosition = new Vector3 (-2000, buttonValid.localPosition.y, buttonValid.localPosition.z);
 			}
@@ -3739,7 +3739,7 @@ public class Clothes : MonoBehaviour {
 
 		case 3:
 			light04.enabled = true;
-			if(PlayerPrefs.GetInt("Light04") == 0)
+			if(PlayerPrefs.GetInt("CarLight04") == 0)
 			{
 				buttonValid.localPosition = new Vector3 (0, buttonValid.localPosition.y, buttonValid.localPosition.z);
 				button.sprite2D = nonValid;
@@ -3750,7 +3750,7 @@ public class Clothes : MonoBehaviour {
 				price.text = "0";
 				button.sprite2D = valid;
 			}
-			if(PlayerPrefs.GetInt("Light04") == 2)
+			if(PlayerPrefs.GetInt("CarLight04") == 2)
 			{
 				buttonValid.localPosition = new Vector3 (-2000, buttonValid.localPosition.y, buttonValid.localPosition.z);
 			}
@@ -3762,7 +3762,7 @@ public class Clothes : MonoBehaviour {
 		
 		case 4:
 			light05.enabled = true;
-			if(PlayerPrefs.GetInt("Light05") == 0)
+			if(PlayerPrefs.GetInt("CarLight05") == 0)
 			{
 				buttonValid.localPosition = new Vector3 (0, buttonValid.localPosition.y, buttonValid.localPosition.z);
 				button.sprite2D = nonValid;
@@ -3773,7 +3773,7 @@ public class Clothes : MonoBehaviour {
 				price.text = "0";
 				button.sprite2D = valid;
 			}
-			if(PlayerPrefs.GetInt("Light05") == 2)
+			if(PlayerPrefs.GetInt("CarLight05") == 2)
 			{
 				buttonValid.localPosition = new Vector3 (-2000, buttonValid.localPosition.y, buttonValid.localPosition.z);
 			}
@@ -3786,7 +3786,7 @@ public class Clothes : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Shows only the equipped light renderer and rewrites "Light" to its index.
+	/// Shows only the equipped light renderer and rewrites "CarLight" to its index.
 	/// </summary>
 	private void InitLight ()
 	{
@@ -3795,32 +3795,32 @@ public class Clothes : MonoBehaviour {
 		light03.enabled = false;
 		light04.enabled = false;
 		light05.enabled = false;
-		if(PlayerPrefs.GetInt("Light01") == 2)
+		if(PlayerPrefs.GetInt("CarLight01") == 2)
 		{
 			light01.enabled = true;
-			PlayerPrefs.SetInt("Light", 0);
+			PlayerPrefs.SetInt("CarLight", 0);
 		}
-		if(PlayerPrefs.GetInt("Light02") == 2)
+		if(PlayerPrefs.GetInt("CarLight02") == 2)
 		{	
 			light02.enabled = true;
-			PlayerPrefs.SetInt("Light", 1);
+			PlayerPrefs.SetInt("CarLight", 1);
 		}
-		if(PlayerPrefs.GetInt("Light03") == 2)
+		if(PlayerPrefs.GetInt("CarLight03") == 2)
 		{
 			light03.enabled = true;
-			PlayerPrefs.SetInt("Light", 2);
+			PlayerPrefs.SetInt("CarLight", 2);
 		}
-		if(PlayerPrefs.GetInt("Light04") == 2)
+		if(PlayerPrefs.GetInt("CarLight04") == 2)
 		{
 			light04.enabled = true;
-			PlayerPrefs.SetInt("Light", 3);
+			PlayerPrefs.SetInt("CarLight", 3);
 		}
-		if(PlayerPrefs.GetInt("Light05") == 2)
+		if(PlayerPrefs.GetInt("CarLight05") == 2)
 		{
 			light05.enabled = true;
-			PlayerPrefs.SetInt("Light", 4);
+			PlayerPrefs.SetInt("CarLight", 4);
 		}
-		lightOrder = PlayerPrefs.GetInt("Light");
+		lightOrder = PlayerPrefs.GetInt("CarLight");
 	}
 
 	/// <summary>

@@ -38,7 +38,7 @@ public class SetPlayerPrefs : MonoBehaviour
             PlayerPrefs.SetInt("Eyes", 0);
             PlayerPrefs.SetInt("Deco", 0);
             PlayerPrefs.SetInt("Color", 0);
-            PlayerPrefs.SetInt("Light", 0);
+            PlayerPrefs.SetInt("CarLight", 0);
             PlayerPrefs.SetInt("Bas", 0);
             PlayerPrefs.SetInt("Retro", 0);
             PlayerPrefs.SetInt("Wheel", 0);
@@ -49,7 +49,7 @@ public class SetPlayerPrefs : MonoBehaviour
             // Part colours start at 1 while part choices start at 0, so colour indices appear to
             // count from 1.
             PlayerPrefs.SetInt("DecoColor", 1);
-            PlayerPrefs.SetInt("LightColor", 1);
+            PlayerPrefs.SetInt("CarLightColor", 1);
             PlayerPrefs.SetInt("BasColor", 1);
             PlayerPrefs.SetInt("RetroColor", 1);
             PlayerPrefs.SetInt("WheelColor", 1);
@@ -112,11 +112,11 @@ public class SetPlayerPrefs : MonoBehaviour
             PlayerPrefs.SetInt("Color06",0);
             PlayerPrefs.SetInt("Color07",0);
             // Light
-            PlayerPrefs.SetInt("Light01", 2);
-            PlayerPrefs.SetInt("Light02", 0);
-            PlayerPrefs.SetInt("Light03", 0);
-            PlayerPrefs.SetInt("Light04", 0);
-            PlayerPrefs.SetInt("Light05", 0);
+            PlayerPrefs.SetInt("CarLight01", 2);
+            PlayerPrefs.SetInt("CarLight02", 0);
+            PlayerPrefs.SetInt("CarLight03", 0);
+            PlayerPrefs.SetInt("CarLight04", 0);
+            PlayerPrefs.SetInt("CarLight05", 0);
             // Bas
             PlayerPrefs.SetInt("Bas01",2);
             PlayerPrefs.SetInt("Bas02",0);
@@ -177,8 +177,6 @@ public class SetPlayerPrefs : MonoBehaviour
             PlayerPrefs.SetInt("Carpet", 0);
             PlayerPrefs.SetInt("Left", 0);
             PlayerPrefs.SetInt("Right", 0);
-            // Light and LightColor are also written in the car section above; these later writes
-            // win, so LightColor ends at 0, not 1.
             PlayerPrefs.SetInt("Light", 0);
             PlayerPrefs.SetInt("WallColor", 1);
             PlayerPrefs.SetInt("GroundColor", 1);

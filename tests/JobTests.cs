@@ -193,7 +193,12 @@ public class JobTests : Play
         Do("tap PersonalisationButton.RoomCarpet\ntap PersonalisationButton.RoomCarpetShow\n" +
            "tap PersonalisationButton.RoomWall\ntap PersonalisationButton.RoomWallShow\ntap PersonalisationButton.RoomUnlock");
         Assert.Equal(0, Int("Carpet03"));
-        Assert.Contains("Carpet: sprite carpet02Green", Do("tap Loader.Room\nframes 1\nshow"));
+        Do("tap Loader.Clothes\nframes 1\ntap PersonalisationButton.ClothesLight\ntap PersonalisationButton.ClothesLight\n" +
+           "tap PersonalisationButton.ClothesLightShow\ntap PersonalisationButton.ClothesUnlock");
+        screen = Do("tap Loader.Room\nframes 1\nshow");
+        Assert.Contains("Carpet: sprite carpet02Green", screen);
+        Assert.Contains("Light: sprite light01\n", screen);
+        Assert.Equal(3500, Int("Coins"));
     }
 
     [Fact]
