@@ -206,10 +206,10 @@ public class FoodManager : MonoBehaviour {
 		anim.SetInteger("Perfect",0);
 
 		if (coins >= priceDisplay) {
-				// Food is allowed only while hunger is below 0.9 and sleep is above 0.3; otherwise
-				// this falls through to the else branch below, which shows "full" for food and
-				// runs boosts regardless of these bars.
-				if (PlayerPrefs.GetFloat("BarHunger") < 0.9f && PlayerPrefs.GetFloat("BarSleep") > 0.3f) {
+				// Food (0 to 10) is allowed only while hunger is below 0.9 and sleep is above 0.3;
+				// otherwise, and for every boost, this falls through to the else branch below,
+				// which shows "full" for food and runs boosts regardless of these bars.
+				if (PlayerPrefs.GetInt("Food") <= 10 && PlayerPrefs.GetFloat("BarHunger") < 0.9f && PlayerPrefs.GetFloat("BarSleep") > 0.3f) {
 		
 					foodAnim.Feed();
 					// The perfect window is ±0.05 around the target: a target of 0.7 gives a

@@ -90,7 +90,9 @@ public class JobTests : Play
         PlayerPrefs.SetInt("Level", 9);
         PlayerPrefs.SetInt("Age", 3);
         PlayerPrefs.SetInt("Food", 15);
-        var screen = Do("tap Loader.Kitchen\nframes 1\ntap FoodManager.Food\ntap FoodManager.FoodRelease\nshow");
+        Assert.Contains("Control - Gas: slider 1\n", Do("tap Loader.Kitchen\nframes 1\ntap FoodManager.Food\nframes 1\nshow"));
+        Assert.Equal(0.1f, Float("BarHunger"), 3);
+        var screen = Do("tap FoodManager.FoodRelease\nshow");
         Assert.Contains("Price Description: \"Back to a baby car\"", screen);
         Assert.Contains("Menu - Baby/Panel", screen);
         Assert.Equal(20000, Int("Coins"));
