@@ -10,17 +10,12 @@ public class ChallengeSuccess : MonoBehaviour
 	private int stickers;
 
 
-	// Au démarrage du jeu
-	void Start()
-	{
-		// Only the day of the month is kept, so the same date in another month counts as the same
-		// day.
-		day = DateTime.Now.Day; // Récupérer la date d'aujourd'hui
-	}
-
 	// Pour chaque image
 	void Update()
 	{
+		// Days since year 1, read each frame so a session past midnight sees the new day and the
+		// same day of another month is another day.
+		day = (int)(DateTime.Today.Ticks / TimeSpan.TicksPerDay); // Récupérer la date d'aujourd'hui
 
 		if (Application.loadedLevelName == "Accueil"
 			|| Application.loadedLevelName == "Kitchen"
@@ -29,10 +24,10 @@ public class ChallengeSuccess : MonoBehaviour
 			|| Application.loadedLevelName == "Game")
 		{
 
-			// Scores are cleared while the reward date equals today, ending once ScoreCarRacing is
-			// 0; the other scores are only reset when that one is non-zero.
-			if (PlayerPrefs.GetInt ("Today") == day
-				&& PlayerPrefs.GetFloat ("ScoreCarRacing", 0) != 0)
+			// Scores are cleared once, as a success is about to be rewarded below, so scores made
+			// later that day are kept.
+			if (PlayerPrefs.GetInt ("DailySuccess") == 1
+				&& PlayerPrefs.GetInt ("Today") != day)
 			{
 				PlayerPrefs.SetFloat ("ScoreCarRacing", 0);
 				PlayerPrefs.SetInt ("ScoreFallDown", 0);

@@ -8,6 +8,7 @@ using System;
 public class DailyChallenge : MonoBehaviour {
 	
 	private int day;
+	private int today;
 	private int stickers;
 	private int randomX;
 	private int randomY;
@@ -15,11 +16,14 @@ public class DailyChallenge : MonoBehaviour {
 	private void Awake ()
 	{
 		day = DateTime.Now.Day;
+		// "Today" holds the date of the last reward as days since year 1, as ChallengeSuccess
+		// writes it.
+		today = (int)(DateTime.Today.Ticks / TimeSpan.TicksPerDay);
 
 		// Challenges are offered only after the first launch, on a day different from the stored
 		// "Today", and while no challenge has been completed; "Today" is read here but never
 		// written in this class.
-		if(PlayerPrefs.GetInt("FirstLaunch") == 1 && PlayerPrefs.GetInt("Today") != day && PlayerPrefs.GetInt("DailySuccess") == 0)
+		if(PlayerPrefs.GetInt("FirstLaunch") == 1 && PlayerPrefs.GetInt("Today") != today && PlayerPrefs.GetInt("DailySuccess") == 0)
 		{
 			// Each day from 1 to 31 belongs to exactly one challenge, so at most one branch runs
 			// per launch; the day sets are not a plain weekly cycle (4, 7 and 14 go to Flappy, for
@@ -75,7 +79,7 @@ public class DailyChallenge : MonoBehaviour {
 
 		// This runs even when the challenge block above was skipped, so an armed coin challenge
 		// keeps its collection visible across scene loads until the day stored in "Today" matches.
-		if(PlayerPrefs.GetInt("DailyCoins") == 1 && PlayerPrefs.GetInt("Today") != day)
+		if(PlayerPrefs.GetInt("DailyCoins") == 1 && PlayerPrefs.GetInt("Today") != today)
 		{
 			GameObject collection = GameObject.Find("Collection");
 

@@ -215,7 +215,7 @@ public class JobTests : Play
         var screen = Do("tap DailyChallenge.StickerChallenge\nframes 1\nshow");
         Assert.DoesNotContain("Collection/Sticker", screen);
         Assert.Contains("Daily RewardCoins/Panel", screen);
-        Assert.Equal(DateTime.Now.Day, Int("Today"));
+        Assert.Equal(Day(DateTime.Now), Int("Today"));
         int stickers = 0;
         for (int i = 1; i <= 12; i++) stickers += Int("Collection" + i);
         Assert.Equal(1, stickers);

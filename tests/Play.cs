@@ -32,4 +32,7 @@ public abstract class Play : IDisposable
 
     protected static int Int(string key) => PlayerPrefs.GetInt(key);
     protected static float Float(string key) => PlayerPrefs.GetFloat(key);
+
+    /// <summary>A date as the daily challenge saves it in "Today": days since year 1.</summary>
+    protected static int Day(DateTime date) => (int)(date.Date.Ticks / TimeSpan.TicksPerDay);
 }

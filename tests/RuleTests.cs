@@ -119,14 +119,14 @@ public class RuleTests : Play
     public void RewardIsGivenOnceADay()
     {
         Do("frames 1");
-        PlayerPrefs.SetInt("Today", DateTime.Now.Day);
+        PlayerPrefs.SetInt("Today", Day(DateTime.Now));
         PlayerPrefs.SetInt("DailySuccess", 1);
         PlayerPrefs.SetInt("DailyFood", 1);
         PlayerPrefs.SetInt("DailyBath", 1);
         Assert.DoesNotContain("UI Root", Do("frames 2\nshow"));
         Assert.Equal(250, Int("Coins"));
         Assert.Equal(0, Int("DailySuccess"));
-        PlayerPrefs.SetInt("Today", 0);
+        PlayerPrefs.SetInt("Today", Day(DateTime.Now.AddMonths(-1)));
         PlayerPrefs.SetInt("DailySuccess", 1);
         Do("frames 2");
         Assert.Equal(1250, Int("Coins"));
