@@ -91,7 +91,6 @@ public class BathManager : MonoBehaviour
 			sprite.enabled = true;
 			animGood.enabled = true;
 			animGood.SetInteger("Perfect", 1);
-			animGood.SetInteger("Perfect", 0);
 		}
 		// This runs after the Lavo01 show block above, so on a finished wash the mark ends hidden.
 		// Above 26 means at least 51 LavoCheck exits from the start value of 1.
@@ -102,7 +101,6 @@ public class BathManager : MonoBehaviour
 			animPerfect.enabled = true;
 			animAudio.Play();
 			animPerfect.SetInteger("Perfect", 1);
-			animPerfect.SetInteger("Perfect", 0);
 			// toiletPlus is set only by the Lavo06 stage, so the level and 5 coins are paid only
 			// if Lavo06 was shown since the last payout.
 			if (modifiers.toiletPlus == 1)
@@ -163,10 +161,14 @@ public class BathManager : MonoBehaviour
 	// Update is called once per frame
 	void Update()
 	{
+		// Both parameters are cleared here, while no wash is under way, so the animators see the
+		// 1 set by a stage for at least a frame.
 		if (PlayerPrefs.GetFloat("LavoCheck") == 1)
 		{
 			animGood.enabled = false;
 			animPerfect.enabled = false;
+			animGood.SetInteger("Perfect", 0);
+			animPerfect.SetInteger("Perfect", 0);
 		}
 	}
 }

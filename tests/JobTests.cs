@@ -113,7 +113,7 @@ public class JobTests : Play
         Assert.Contains("Menu - Bath/Lavo02: sprite Lavo02", screen);
         for (int i = 0; i < 41; i++) Do("exit Sponge LavoCheck");
         screen = Do("exit Sponge Lavo01\nshow");
-        Assert.Contains("Perfect: animating, playing sound", screen);
+        Assert.Contains("Perfect: animating, Perfect=1, playing sound", screen);
         Assert.Equal(2, Int("Level"));
         Assert.Equal(255, Int("Coins"));
     }
