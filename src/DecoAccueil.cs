@@ -860,9 +860,6 @@ public class DecoAccueil : MonoBehaviour {
 	/// they were.
 	/// </summary>
 	private void InitHouse() {
-		// Takes the index before the scan, so houseOrder may differ from the "House" value the
-		// scan writes.
-		houseOrder = PlayerPrefs.GetInt("House");
 		if (PlayerPrefs.GetInt("House01") == 2) {
 			house.sprite2D = house01;
 			PlayerPrefs.SetInt("House", 0);
@@ -891,6 +888,7 @@ public class DecoAccueil : MonoBehaviour {
 			house.sprite2D = house07;
 			PlayerPrefs.SetInt("House", 6);
 		}
+		houseOrder = PlayerPrefs.GetInt("House");
 	}
 
 	/// <summary>
@@ -1130,7 +1128,6 @@ public class DecoAccueil : MonoBehaviour {
 	/// "Podium".
 	/// </summary>
 	private void InitPodium() {
-		podiumOrder = PlayerPrefs.GetInt("Podium");
 		if (PlayerPrefs.GetInt("Podium01") == 2) {
 			InitPodium01Color();
 			PlayerPrefs.SetInt("Podium", 0);
@@ -1151,6 +1148,7 @@ public class DecoAccueil : MonoBehaviour {
 			podium.sprite2D = podium05;
 			PlayerPrefs.SetInt("Podium", 4);
 		}
+		podiumOrder = PlayerPrefs.GetInt("Podium");
 	}
 
 	private void InitPodium01Color() {
@@ -1387,7 +1385,6 @@ public class DecoAccueil : MonoBehaviour {
 	/// Same restore rule for grounds. The last applied match wins and rewrites "Bg".
 	/// </summary>
 	private void InitBg() {
-		bgOrder = PlayerPrefs.GetInt("Bg");
 		if (PlayerPrefs.GetInt("Bg01") == 2) {
 			bg.sprite2D = bg01;
 			PlayerPrefs.SetInt("Bg", 0);
@@ -1416,6 +1413,7 @@ public class DecoAccueil : MonoBehaviour {
 			bg.sprite2D = bg07;
 			PlayerPrefs.SetInt("Bg", 6);
 		}
+		bgOrder = PlayerPrefs.GetInt("Bg");
 	}
 	
 	/// <summary>
@@ -1665,7 +1663,6 @@ public class DecoAccueil : MonoBehaviour {
 	/// Same restore rule for skies. The last applied match wins and rewrites "Sky".
 	/// </summary>
 	private void InitSky() {
-		skyOrder = PlayerPrefs.GetInt("Sky");
 		if (PlayerPrefs.GetInt("Sky01") == 2) {
 			sky.sprite2D = sky01;
 			PlayerPrefs.SetInt("Sky", 0);
@@ -1714,5 +1711,6 @@ public class DecoAccueil : MonoBehaviour {
 			sky.sprite2D = sky12;
 			PlayerPrefs.SetInt("Sky", 11);
 		}
+		skyOrder = PlayerPrefs.GetInt("Sky");
 	}
 }

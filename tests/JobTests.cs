@@ -178,6 +178,9 @@ public class JobTests : Play
         Assert.Equal(500, Int("Coins"));
         Assert.Equal(2, Int("House02"));
         Assert.Equal(1, Int("House01"));
+        Do("tap PersonalisationButton.AccueilHouse\ntap PersonalisationButton.AccueilHouseShow\n" +
+           "tap PersonalisationButton.AccueilPodium\ntap PersonalisationButton.AccueilPodiumShow\ntap PersonalisationButton.AccueilUnlock");
+        Assert.Equal(0, Int("House03"));
         Assert.Contains("House: sprite house02Blue", Do("tap Loader.Accueil\nframes 1\nshow"));
     }
 
