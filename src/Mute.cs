@@ -10,8 +10,7 @@ public class Mute : MonoBehaviour
 
     void Awake()
     {
-        // A local variable hides the field, so the field is never assigned.
-        UIToggle mute = GameObject.Find("Button - Mute").GetComponent<UIToggle>();
+        mute = GameObject.Find("Button - Mute").GetComponent<UIToggle>();
 
         // Only a stored 1 un-mutes, so a missing key starts the game muted.
         if (PlayerPrefs.GetInt("Mute") == 1)

@@ -36,9 +36,7 @@ public class TimeCompare : MonoBehaviour
         currentDate = System.DateTime.Now;
         // Throws if sysString is missing or not a number, so the first-launch seed must be written
         // before this runs.
-        long temp = Convert.ToInt64(PlayerPrefs.GetString("sysString"));
-        // This local hides the oldDate field, which is therefore never assigned.
-        DateTime oldDate = DateTime.FromBinary(temp);
+        oldDate = DateTime.FromBinary(Convert.ToInt64(PlayerPrefs.GetString("sysString")));
         TimeSpan difference = currentDate.Subtract(oldDate);
         // Seconds since the last quit or pause; the needs code works out offline decay from it.
         PlayerPrefs.SetFloat("TimeDiff", (float)difference.TotalSeconds);      
