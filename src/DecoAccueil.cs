@@ -135,20 +135,20 @@ public class DecoAccueil : MonoBehaviour {
 	/// </summary>
 	public void Awake() {
 		if (Application.loadedLevelName == "DecoAccueil") {
-			anim = GameObject.Find("StuffColor").gameObject.GetComponent<Animator>();
-			price = GameObject.Find("Price").gameObject.GetComponent<UILabel>();
-			button = GameObject.Find("Sprite - Valid").gameObject.GetComponent<UI2DSprite>();
+			anim = GameObject.Find("StuffColor").GetComponent<Animator>();
+			price = GameObject.Find("Price").GetComponent<UILabel>();
+			button = GameObject.Find("Sprite - Valid").GetComponent<UI2DSprite>();
 			// The palette animator stays off until a house or podium with colours is selected.
 			anim.enabled = false;
-			buttonValid = GameObject.Find("Button - Valid").gameObject.GetComponent<Transform>();
+			buttonValid = GameObject.Find("Button - Valid").GetComponent<Transform>();
 			// x = -2000 puts the validate button off-screen. The colour methods treat x < 0 as
 			// "the applied item is showing".
 			buttonValid.localPosition = new Vector3(-2000, buttonValid.localPosition.y, buttonValid.localPosition.z);
 		}
-		house = GameObject.Find("House").gameObject.GetComponent<UI2DSprite>();
-		podium = GameObject.Find("Podium").gameObject.GetComponent<UI2DSprite>();
-		bg = GameObject.Find("Ground").gameObject.GetComponent<UI2DSprite>();
-		sky = GameObject.Find("Sky").gameObject.GetComponent<UI2DSprite>();
+		house = GameObject.Find("House").GetComponent<UI2DSprite>();
+		podium = GameObject.Find("Podium").GetComponent<UI2DSprite>();
+		bg = GameObject.Find("Ground").GetComponent<UI2DSprite>();
+		sky = GameObject.Find("Sky").GetComponent<UI2DSprite>();
 		// The Init scans run after all four sprite references are set, because they assign sprites
 		// directly.
 		InitHouse();

@@ -66,7 +66,7 @@ public class Loader : MonoBehaviour {
     public void RewardQuit ()
     {
         GameObject obj = GameObject.FindGameObjectWithTag ("Reward");
-        Destroy(obj.gameObject);
+        Destroy(obj);
     }
 
     public void Pause ()
