@@ -38,9 +38,9 @@ public class AdsUnity : MonoBehaviour {
 					if(result == ShowResult.Finished) 
 					{
 						//on récupère l'onglet de gain
-						GameObject Small = GameObject.Find ("Menu - Video");
+						GameObject menu = GameObject.Find ("Menu - Video");
 						//on parcourt les objet de l'onglet de gain pour les faire apparaitre
-						foreach (Transform child in Small.transform) {
+						foreach (Transform child in menu.transform) {
 							// Reveals the result panel; the "Panel - NotRewarded" child must then
 							// be found and hidden, which only works once it is active.
 							child.gameObject.SetActive (true);
@@ -55,9 +55,9 @@ public class AdsUnity : MonoBehaviour {
 					else if(result == ShowResult.Skipped) 
 					{
 						//on récupère l'onglet de gain
-						GameObject Small = GameObject.Find ("Menu - Video");
+						GameObject menu = GameObject.Find ("Menu - Video");
 						//on parcourt les objet de l'onglet de gain pour les faire apparaitre
-						foreach (Transform child in Small.transform) {
+						foreach (Transform child in menu.transform) {
 							// Same panel opens on skip, but here the rewarded panel is hidden and
 							// no coins are given.
 							child.gameObject.SetActive (true);

@@ -674,8 +674,8 @@ public class DecoAccueil : MonoBehaviour {
 		else {
 			// Not enough coins: every child of the money menu is shown to tell the player. Coins
 			// and saved state are left as they were.
-			GameObject text = GameObject.Find("Menu - Money");
-			foreach (Transform child in text.transform) {
+			GameObject money = GameObject.Find("Menu - Money");
+			foreach (Transform child in money.transform) {
 				child.gameObject.SetActive(true);
 			}
 		}

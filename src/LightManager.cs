@@ -60,9 +60,9 @@ public class LightManager : MonoBehaviour
 		}
 
 		//On récupère l'objet "Menu - Tuto"
-		GameObject Small = GameObject.Find ("Menu - Tuto");
+		GameObject menu = GameObject.Find ("Menu - Tuto");
 		//Tout les objets se trouvent dans le menu
-		foreach (Transform child in Small.transform) {
+		foreach (Transform child in menu.transform) {
 			//On dit que child (tout les enfants) se désactive.
 			child.gameObject.SetActive (false);
 		}
@@ -100,9 +100,9 @@ public class LightManager : MonoBehaviour
 			nuit.enabled = true;
 
 			//On récupère l'objet "Menu - Tuto"
-			GameObject Small = GameObject.Find ("Menu - Tuto");
+			GameObject menu = GameObject.Find ("Menu - Tuto");
 			//Tout les objets se trouvent dans le menu
-			foreach (Transform child in Small.transform) {
+			foreach (Transform child in menu.transform) {
 				//On dit que child (tout les enfants) se désactive.
 				child.gameObject.SetActive (false);
 			}

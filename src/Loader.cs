@@ -166,10 +166,10 @@ public class Loader : MonoBehaviour {
             child.gameObject.SetActive(false);
         }
 
-        GameObject GameO = GameObject.Find("Menu - Pause");
+        GameObject pause = GameObject.Find("Menu - Pause");
 
         // With no pause menu in the scene, time always resumes.
-        if (GameO == null)
+        if (pause == null)
         {
             Time.timeScale = 1f;
         }
@@ -178,7 +178,7 @@ public class Loader : MonoBehaviour {
         {
             // The last child of the pause menu decides the time scale, because each child
             // overwrites it.
-            foreach(Transform child in GameO.transform)
+            foreach(Transform child in pause.transform)
             {
                 if (child.gameObject.activeSelf)
                 {
