@@ -4,7 +4,7 @@ public class StatsManager : MonoBehaviour {
 
 	// UI Label contenant le nom du perso
 	internal UILabel age;
-	internal UIInput name;
+	internal UIInput nameInput;
 	internal UILabel level;
 	float ageNow;
 	float levelBefore;
@@ -17,10 +17,10 @@ public class StatsManager : MonoBehaviour {
 	{
 		// trouve les UI Labels par leur nom
 		age = GameObject.Find("Character - Age").GetComponent<UILabel>();
-		name = GameObject.Find("Control - Name Input Field").GetComponent<UIInput>();
+		nameInput = GameObject.Find("Control - Name Input Field").GetComponent<UIInput>();
 		level = GameObject.Find("Character - Level").GetComponent<UILabel>();
 		// Le nom s'affiche à chaque chargement du jeu
-		name.value = PlayerPrefs.GetString("Name");
+		nameInput.value = PlayerPrefs.GetString("Name");
 
 		ageNow = PlayerPrefs.GetInt("Age");
 		levelNow = PlayerPrefs.GetInt("Level");
@@ -36,7 +36,7 @@ public class StatsManager : MonoBehaviour {
 
 		// With age 0, a missing key, the range runs backwards from 17 to 15, so the result leaves
 		// 0..1 and the slider clamps it.
-		result = ((levelNow-levelBefore)/(levelAfter-levelBefore))*1f;
+		result = (levelNow-levelBefore)/(levelAfter-levelBefore);
 
 
 		if (GameObject.Find("Menu - StatsProgress") != null)
@@ -57,6 +57,6 @@ public class StatsManager : MonoBehaviour {
 	// Méthode qui enregistre le struff dès que l'utilisateur change le nom
 	public void OnChange()
 	{
-		PlayerPrefs.SetString("Name", name.value.ToString());
+		PlayerPrefs.SetString("Name", nameInput.value);
 	}
 }
