@@ -172,7 +172,7 @@ public class SetPlayerPrefs : MonoBehaviour
             PlayerPrefs.SetInt("HouseColor", 0);
             PlayerPrefs.SetInt("PodiumColor", 0);
             PlayerPrefs.SetInt("Wall", 0);
-            PlayerPrefs.SetInt("Gound", 0);
+            PlayerPrefs.SetInt("Ground", 0);
             PlayerPrefs.SetInt("Window", 0);
             PlayerPrefs.SetInt("Carpet", 0);
             PlayerPrefs.SetInt("Left", 0);
@@ -226,7 +226,7 @@ public class SetPlayerPrefs : MonoBehaviour
             PlayerPrefs.SetInt("Wall04", 0);
             PlayerPrefs.SetInt("Wall05", 0);
             PlayerPrefs.SetInt("Wall06", 0);
-            // Gound
+            // Ground
             PlayerPrefs.SetInt("Ground01", 2);
             PlayerPrefs.SetInt("Ground02", 0);
             PlayerPrefs.SetInt("Ground03", 0);
