@@ -221,8 +221,8 @@ public class Clothes : MonoBehaviour {
 		access	 	= Resources.Load("Materials/Access", typeof(Material)) as Material;
 
 		//SHAPES
-		shapeCar 	= GameObject.Find("C_voiture01_PLY").GetComponent<SkinnedMeshRenderer>() as SkinnedMeshRenderer;
-		shapeWindow = GameObject.Find("C_window_01_PLY").GetComponent<SkinnedMeshRenderer>() as SkinnedMeshRenderer;
+		shapeCar 	= GameObject.Find("C_voiture01_PLY").GetComponent<SkinnedMeshRenderer>();
+		shapeWindow = GameObject.Find("C_window_01_PLY").GetComponent<SkinnedMeshRenderer>();
 
 		//WHEEL
 		wheel01 = GameObject.Find("C_roue01_PLY").GetComponent<Renderer>();
@@ -1873,7 +1873,7 @@ public class Clothes : MonoBehaviour {
 		{
 			// GameObject.Find returns null when the object is missing or inactive. The loop below
 			// then throws.
-			GameObject money = GameObject.Find("Menu - Money") as GameObject;
+			GameObject money = GameObject.Find("Menu - Money");
 			
 			foreach ( Transform child in money.transform)
 			{
