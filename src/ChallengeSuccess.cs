@@ -10,12 +10,20 @@ public class ChallengeSuccess : MonoBehaviour
 	private int stickers;
 
 
+	/// <summary>
+	/// Today as "Today" stores it: days since year 1, so the same day of another month is another
+	/// day. DailyChallenge compares "Today" with it too.
+	/// </summary>
+	internal static int Day()
+	{
+		return (int)(DateTime.Today.Ticks / TimeSpan.TicksPerDay);
+	}
+
 	// Pour chaque image
 	void Update()
 	{
-		// Days since year 1, read each frame so a session past midnight sees the new day and the
-		// same day of another month is another day.
-		day = (int)(DateTime.Today.Ticks / TimeSpan.TicksPerDay); // Récupérer la date d'aujourd'hui
+		// Read each frame so a session past midnight sees the new day.
+		day = Day(); // Récupérer la date d'aujourd'hui
 
 		if (Application.loadedLevelName == "Accueil"
 			|| Application.loadedLevelName == "Kitchen"

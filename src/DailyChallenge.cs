@@ -16,9 +16,8 @@ public class DailyChallenge : MonoBehaviour {
 	private void Awake ()
 	{
 		day = DateTime.Now.Day;
-		// "Today" holds the date of the last reward as days since year 1, as ChallengeSuccess
-		// writes it.
-		today = (int)(DateTime.Today.Ticks / TimeSpan.TicksPerDay);
+		// "Today" holds the date of the last reward, as ChallengeSuccess writes it.
+		today = ChallengeSuccess.Day();
 
 		// Challenges are offered only after the first launch, on a day different from the stored
 		// "Today", and while no challenge has been completed; "Today" is read here but never
